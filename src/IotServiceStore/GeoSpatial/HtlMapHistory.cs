@@ -1,0 +1,27 @@
+using System;
+using NetTopologySuite.Geometries;
+
+namespace IoTServiceStore.GeoSpatial;
+
+public class HtlMapHistory
+{
+    public int HtlHisId { get; set; }
+
+    public string HtlTmlId { get; set; } = null!;
+
+    public int HtlHtlId { get; set; }
+
+    public MultiPolygon Geom { get; set; } = null!;
+
+    public string HtlCreUi { get; set; } = null!;
+
+    public DateTime HtlCreDa { get; set; }
+
+    public string HtlUpdUi { get; set; } = null!;
+
+    public DateTime HtlUpdDa { get; set; }
+
+    public string? HtlHtlDs { get; set; }
+
+    public double HtlHtlAr { get; set; }
+}

@@ -1,0 +1,162 @@
+using Microsoft.EntityFrameworkCore;
+
+namespace IoTServiceStore.StateStatus;
+
+/// <summary>
+/// Represents a database context for managing state status-related data.
+/// </summary>
+/// <remarks>The <c>StateStatusContext</c> class is a derived implementation of Entity Framework Core's <see
+/// cref="DbContext"/>, providing access to database tables and entities related to state and equipment status
+/// management. It includes configuration for various database tables, such as alarms, statuses, jobs, and equipment
+/// data.</remarks>
+public partial class StateStatusContext : DbContext
+{
+    /// <summary>
+    /// Represents the context for managing state status-related database operations.
+    /// </summary>
+    /// <remarks>The <c>StateStatusContext</c> class is a derived implementation of <see
+    /// cref="T:Microsoft.EntityFrameworkCore.DbContext"/> that provides access to various database tables and entities
+    /// related to state and equipment status management. It includes properties for accessing and
+    /// interacting with specific database tables, such as alarm codes, statuses, and equipment
+    /// data.</remarks>
+    public StateStatusContext()
+    {
+    }
+
+    /// <summary>
+    /// Represents the database context for managing state status-related data.
+    /// </summary>
+    /// <remarks>The <c>StateStatusContext</c> class is a derived implementation of Entity Framework Core's <see
+    /// cref="T:Microsoft.EntityFrameworkCore.DbContext"/>. It provides access to various database tables  and entities
+    /// related to state and equipment status management, including alarms, bay mapping, job details,  and device
+    /// configurations. This context is designed to facilitate database operations  for systems that monitor and manage
+    /// operational states and equipment statuses.</remarks>
+    public StateStatusContext(DbContextOptions<StateStatusContext> options)
+        : base(options)
+    {
+    }
+
+    public virtual DbSet<AlmCode> AlmCodes { get; set; }
+
+    public virtual DbSet<AlmConf> AlmConfs { get; set; }
+
+    public virtual DbSet<AlmStatus> AlmStatuses { get; set; }
+
+    public virtual DbSet<BayMapInf> BayMapInfs { get; set; }
+
+    public virtual DbSet<BiDistance> BiDistances { get; set; }
+
+    public virtual DbSet<BiDstSummary> BiDstSummaries { get; set; }
+
+    public virtual DbSet<BiPdSummary> BiPdSummaries { get; set; }
+
+    public virtual DbSet<BiProductivity> BiProductivities { get; set; }
+
+    public virtual DbSet<BiTimSummary> BiTimSummaries { get; set; }
+
+    public virtual DbSet<BiWorkWait> BiWorkWaits { get; set; }
+
+    public virtual DbSet<BkCngHistory> BkCngHistories { get; set; }
+
+    public virtual DbSet<BkCngStatus> BkCngStatuses { get; set; }
+
+    public virtual DbSet<BkMapInf> BkMapInfs { get; set; }
+
+    public virtual DbSet<CntCurrent> CntCurrents { get; set; }
+
+    public virtual DbSet<CntHist> CntHists { get; set; }
+
+    public virtual DbSet<CodeMaster> CodeMasters { get; set; }
+
+    public virtual DbSet<Databasechangelog> Databasechangelogs { get; set; }
+
+    public virtual DbSet<Databasechangeloglock> Databasechangeloglocks { get; set; }
+
+    public virtual DbSet<DnmGeofenceConf> DnmGeofenceConfs { get; set; }
+
+    public virtual DbSet<DrvInfo> DrvInfos { get; set; }
+
+    public virtual DbSet<EqAlarmHist> EqAlarmHists { get; set; }
+
+    public virtual DbSet<EqAlarmStatus> EqAlarmStatuses { get; set; }
+
+    public virtual DbSet<EqSpecification> EqSpecifications { get; set; }
+
+    public virtual DbSet<EqStatus> EqStatuses { get; set; }
+
+    public virtual DbSet<EqStatusNew> EqStatusNews { get; set; }
+
+    public virtual DbSet<EtaRoute> EtaRoutes { get; set; }
+
+    public virtual DbSet<EventHideUser> EventHideUsers { get; set; }
+
+    public virtual DbSet<EventProbablePerson> EventProbablePeople { get; set; }
+
+    public virtual DbSet<EventResponder> EventResponders { get; set; }
+
+    public virtual DbSet<EventSourceDatum> EventSourceData { get; set; }
+
+    public virtual DbSet<EventStatus> EventStatuses { get; set; }
+
+    public virtual DbSet<EvtStpMntr> EvtStpMntrs { get; set; }
+
+    public virtual DbSet<EvtStpMntrAud> EvtStpMntrAuds { get; set; }
+
+    public virtual DbSet<ExtUser> ExtUsers { get; set; }
+
+    public virtual DbSet<ExtUserReg> ExtUserRegs { get; set; }
+
+    public virtual DbSet<ExtUserRegDevice> ExtUserRegDevices { get; set; }
+
+    public virtual DbSet<FlConsumption> FlConsumptions { get; set; }
+
+    public virtual DbSet<FlCstSummary> FlCstSummaries { get; set; }
+
+    public virtual DbSet<GisGeneralGeofence> GisGeneralGeofences { get; set; }
+
+    public virtual DbSet<GisGeofencePolicy> GisGeofencePolicies { get; set; }
+
+    public virtual DbSet<GisGeofenceStatus> GisGeofenceStatuses { get; set; }
+
+    public virtual DbSet<ItvStatus> ItvStatuses { get; set; }
+
+    public virtual DbSet<JobDetail> JobDetails { get; set; }
+
+    public virtual DbSet<JobDetailHi> JobDetailHis { get; set; }
+
+    public virtual DbSet<JobQuay> JobQuays { get; set; }
+
+    public virtual DbSet<JobReefer> JobReefers { get; set; }
+
+    public virtual DbSet<JobTruck> JobTrucks { get; set; }
+
+    public virtual DbSet<JobYard> JobYards { get; set; }
+
+    public virtual DbSet<LogInDriver> LogInDrivers { get; set; }
+
+    public virtual DbSet<MchBrkStatus> MchBrkStatuses { get; set; }
+
+    public virtual DbSet<MsgHist> MsgHists { get; set; }
+
+    public virtual DbSet<OprColorCode> OprColorCodes { get; set; }
+
+    public virtual DbSet<OtrStatus> OtrStatuses { get; set; }
+
+    public virtual DbSet<PlInfo> PlInfos { get; set; }
+
+    public virtual DbSet<PorColorCode> PorColorCodes { get; set; }
+
+    public virtual DbSet<PreExtUser> PreExtUsers { get; set; }
+
+    public virtual DbSet<QcLaneStatus> QcLaneStatuses { get; set; }
+
+    public virtual DbSet<RowMapInf> RowMapInfs { get; set; }
+
+    public virtual DbSet<Shedlock> Shedlocks { get; set; }
+
+    public virtual DbSet<TagConfig> TagConfigs { get; set; }
+
+    public virtual DbSet<VslStatus> VslStatuses { get; set; }
+
+    protected override void OnConfiguring(DbContextOptionsBuilder optionsBuilder) { }
+}
