@@ -23,6 +23,8 @@ public class GwDeviceStat
 
     public bool? SerialIfCd { get; set; }
 
+    public bool? SerialPortConnCd { get; set; }
+
     public bool? ParsingCd { get; set; }
 
     public bool? FwCd { get; set; }

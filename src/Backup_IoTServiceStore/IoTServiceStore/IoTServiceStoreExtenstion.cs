@@ -34,7 +34,7 @@ namespace IoTServiceStore
                 {
                     npgsqlOptions.UseNetTopologySuite();
                 }).UseQueryTrackingBehavior(QueryTrackingBehavior.NoTracking), ServiceLifetime.Singleton);
-            services.AddDbContextFactory<TimescaleContext>(options => options.UseNpgsql(timescaleConnectionString,
+            services.AddDbContextFactory<IoTTimescaleContext>(options => options.UseNpgsql(timescaleConnectionString,
                 npgsqlOptions =>
                 {
                     npgsqlOptions.UseNetTopologySuite();

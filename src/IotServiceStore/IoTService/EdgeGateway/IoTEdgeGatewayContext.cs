@@ -206,15 +206,15 @@ public class IoTEdgeGatewayContext : DbContext
                 .HasMaxLength(5)
                 .HasComment("Equipment Type (GC, ARMGC, ITV, RS, ECH)")
                 .HasColumnName("alm_eq_tp");
-            entity.Property(e => e.AlmLvlCriv)
+            entity.Property(e => e.AlmLvl3Val)
                 .HasMaxLength(15)
                 .HasComment("Alarm Level - Critical Value")
                 .HasColumnName("alm_lvl_criv");
-            entity.Property(e => e.AlmLvlInforv)
+            entity.Property(e => e.AlmLvl1Val)
                 .HasMaxLength(15)
                 .HasComment("Alarm Level - Information Value")
                 .HasColumnName("alm_lvl_inforv");
-            entity.Property(e => e.AlmLvlWarv)
+            entity.Property(e => e.AlmLvl2Val)
                 .HasMaxLength(15)
                 .HasComment("Alarm Level - Warning Value")
                 .HasColumnName("alm_lvl_warv");
@@ -250,15 +250,15 @@ public class IoTEdgeGatewayContext : DbContext
                 .HasDefaultValueSql("NULL::character varying")
                 .HasComment("less than, greater than, less than or equal, greater than or equal(<, >, <=, >=)")
                 .HasColumnName("alm_conf_cond_opr");
-            entity.Property(e => e.AlmConfCrtColor)
+            entity.Property(e => e.AlmConfLvl3Color)
                 .HasMaxLength(10)
                 .HasComment("Color of alarm critical level")
                 .HasColumnName("alm_conf_crt_color");
-            entity.Property(e => e.AlmConfCrtEnable)
+            entity.Property(e => e.AlmConfLvl3Enable)
                 .HasDefaultValue(true)
                 .HasComment("Whether to enable Critical Alarm")
                 .HasColumnName("alm_conf_crt_enable");
-            entity.Property(e => e.AlmConfCrtVal)
+            entity.Property(e => e.AlmConfLvl3Val)
                 .HasComment("Alarm Level - Critical Value")
                 .HasColumnName("alm_conf_crt_val");
             entity.Property(e => e.AlmConfDatTp)
@@ -270,15 +270,15 @@ public class IoTEdgeGatewayContext : DbContext
                 .HasMaxLength(5)
                 .HasComment("GC, TC, RS/ECH, ITV")
                 .HasColumnName("alm_conf_eq_tp_cd");
-            entity.Property(e => e.AlmConfInfColor)
+            entity.Property(e => e.AlmConfLvl1Color)
                 .HasMaxLength(10)
                 .HasComment("Color of alarm info level")
                 .HasColumnName("alm_conf_inf_color");
-            entity.Property(e => e.AlmConfInfEnable)
+            entity.Property(e => e.AlmConfLvl1Enable)
                 .HasDefaultValue(true)
                 .HasComment("Whether to enable Info Alarm")
                 .HasColumnName("alm_conf_inf_enable");
-            entity.Property(e => e.AlmConfInfVal)
+            entity.Property(e => e.AlmConfLvl1Val)
                 .HasComment("Alarm Level - Information Value")
                 .HasColumnName("alm_conf_inf_val");
             entity.Property(e => e.AlmConfLmtUt)
@@ -302,15 +302,15 @@ public class IoTEdgeGatewayContext : DbContext
                 .HasMaxLength(15)
                 .HasComment("Terminal ID")
                 .HasColumnName("alm_conf_tml_id");
-            entity.Property(e => e.AlmConfWrnColor)
+            entity.Property(e => e.AlmConfLvl2Color)
                 .HasMaxLength(10)
                 .HasComment("Color of alarm warning level")
                 .HasColumnName("alm_conf_wrn_color");
-            entity.Property(e => e.AlmConfWrnEnable)
+            entity.Property(e => e.AlmConfLvl2Enable)
                 .HasDefaultValue(true)
                 .HasComment("Whether to enable Warning Alarm")
                 .HasColumnName("alm_conf_wrn_enable");
-            entity.Property(e => e.AlmConfWrnVal)
+            entity.Property(e => e.AlmConfLvl2Val)
                 .HasComment("Alarm Level - Warning Value")
                 .HasColumnName("alm_conf_wrn_val");
             entity.Property(e => e.CreDt)

@@ -1,0 +1,14 @@
+using NetTopologySuite.Geometries;
+
+namespace IoTServiceStore.GeoSpatial;
+
+public class BitMapHistory
+{
+    public int BitHisId { get; set; }
+
+    public string BitTmlId { get; set; } = null!;
+
+    public int BitBitId { get; set; }
+
+    public Geometry Geom { get; set; } = null!;
+}

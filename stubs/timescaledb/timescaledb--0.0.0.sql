@@ -1,0 +1,1 @@
+-- Stand-in for the TimescaleDB extension's install script: it is empty on purpose (see timescaledb.control).
