@@ -159,4 +159,247 @@ public partial class StateStatusContext : DbContext
     public virtual DbSet<VslStatus> VslStatuses { get; set; }
 
     protected override void OnConfiguring(DbContextOptionsBuilder optionsBuilder) { }
+
+    protected override void OnModelCreating(ModelBuilder modelBuilder)
+    {
+        modelBuilder.Entity<AlmCode>(entity =>
+        {
+            entity.HasKey(e => new { e.AlmTmlId, e.AlmEqTp, e.AlmAlmCd });
+        });
+
+        modelBuilder.Entity<AlmConf>(entity =>
+        {
+            entity.HasKey(e => new { e.AlmConfTmlId, e.AlmConfEqTpCd, e.AlmConfAlmTp });
+        });
+
+        modelBuilder.Entity<AlmStatus>(entity =>
+        {
+            entity.HasKey(e => new { e.AlmStTmlId, e.AlmStTpCd, e.AlmStvEqNo, e.AlmStAlmCode });
+        });
+
+        modelBuilder.Entity<BiDistance>(entity =>
+        {
+            entity.HasNoKey();
+        });
+
+        modelBuilder.Entity<BiDstSummary>(entity =>
+        {
+            entity.HasNoKey();
+        });
+
+        modelBuilder.Entity<BiPdSummary>(entity =>
+        {
+            entity.HasNoKey();
+        });
+
+        modelBuilder.Entity<BiProductivity>(entity =>
+        {
+            entity.HasNoKey();
+        });
+
+        modelBuilder.Entity<BiTimSummary>(entity =>
+        {
+            entity.HasNoKey();
+        });
+
+        modelBuilder.Entity<BiWorkWait>(entity =>
+        {
+            entity.HasNoKey();
+        });
+
+        modelBuilder.Entity<BkCngHistory>(entity =>
+        {
+            entity.HasKey(e => e.BkCngSeq);
+        });
+
+        modelBuilder.Entity<BkCngStatus>(entity =>
+        {
+            entity.HasKey(e => new { e.BkCngTmlId, e.BkCngBkId });
+        });
+
+        modelBuilder.Entity<CntCurrent>(entity =>
+        {
+            entity.HasKey(e => new { e.CntCurTmlId, e.CntCurCntrNo });
+        });
+
+        modelBuilder.Entity<CntHist>(entity =>
+        {
+            entity.HasKey(e => e.CnHtId);
+        });
+
+        modelBuilder.Entity<CodeMaster>(entity =>
+        {
+            entity.HasKey(e => new { e.CdTmlId, e.CdCodeType, e.CdCode });
+        });
+
+        modelBuilder.Entity<DnmGeofenceConf>(entity =>
+        {
+            entity.HasKey(e => new { e.DnmTmlId, e.DnmGeoTp, e.DnmCnfNm });
+        });
+
+        modelBuilder.Entity<DrvInfo>(entity =>
+        {
+            entity.HasKey(e => new { e.DrvTmlId, e.DrvDrvId });
+        });
+
+        modelBuilder.Entity<EqAlarmStatus>(entity =>
+        {
+            entity.HasKey(e => new { e.TmlId, e.EqType, e.EqNo, e.AlarmCode });
+        });
+
+        modelBuilder.Entity<EqSpecification>(entity =>
+        {
+            entity.HasKey(e => new { e.EqSpTmlId, e.EqSpEqNo });
+        });
+
+        modelBuilder.Entity<EqStatus>(entity =>
+        {
+            entity.HasKey(e => new { e.EqStTmlId, e.EqStEqNo });
+        });
+
+        modelBuilder.Entity<EqStatusNew>(entity =>
+        {
+            entity.HasKey(e => new { e.TerminalId, e.EqNo });
+        });
+
+        modelBuilder.Entity<EtaRoute>(entity =>
+        {
+            entity.HasKey(e => e.ErEtaId);
+        });
+
+        modelBuilder.Entity<EventHideUser>(entity =>
+        {
+            entity.HasKey(e => new { e.EventId, e.UserId });
+        });
+
+        modelBuilder.Entity<EventProbablePerson>(entity =>
+        {
+            entity.HasKey(e => new { e.EventId, e.Seq });
+        });
+
+        modelBuilder.Entity<EventResponder>(entity =>
+        {
+            entity.HasKey(e => new { e.EventId, e.ResponderSeq });
+        });
+
+        modelBuilder.Entity<EventSourceDatum>(entity =>
+        {
+            entity.HasKey(e => e.EventId);
+        });
+
+        modelBuilder.Entity<EvtStpMntr>(entity =>
+        {
+            entity.HasKey(e => new { e.EvtKey, e.StpSeq });
+        });
+
+        modelBuilder.Entity<EvtStpMntrAud>(entity =>
+        {
+            entity.HasKey(e => new { e.Rev, e.EvtKey, e.StpSeq });
+        });
+
+        modelBuilder.Entity<FlConsumption>(entity =>
+        {
+            entity.HasNoKey();
+        });
+
+        modelBuilder.Entity<FlCstSummary>(entity =>
+        {
+            entity.HasNoKey();
+        });
+
+        modelBuilder.Entity<GisGeofenceStatus>(entity =>
+        {
+            entity.HasKey(e => new { e.TmlId, e.EqType, e.EqNo });
+        });
+
+        modelBuilder.Entity<ItvStatus>(entity =>
+        {
+            entity.HasKey(e => e.ItvNo);
+        });
+
+        modelBuilder.Entity<JobDetail>(entity =>
+        {
+            entity.HasKey(e => new { e.JbTmlId, e.JbKey });
+        });
+
+        modelBuilder.Entity<JobDetailHi>(entity =>
+        {
+            entity.HasKey(e => e.DtlId);
+        });
+
+        modelBuilder.Entity<JobQuay>(entity =>
+        {
+            entity.HasKey(e => new { e.JbQcTmlId, e.JbQcJobId });
+        });
+
+        modelBuilder.Entity<JobReefer>(entity =>
+        {
+            entity.HasKey(e => new { e.JbRfTmlId, e.JbRfCntrNo });
+        });
+
+        modelBuilder.Entity<JobTruck>(entity =>
+        {
+            entity.HasKey(e => new { e.JbTkTmlId, e.JbTkJobId });
+        });
+
+        modelBuilder.Entity<JobYard>(entity =>
+        {
+            entity.HasKey(e => new { e.JbYdTmlId, e.JbYdJobId });
+        });
+
+        modelBuilder.Entity<LogInDriver>(entity =>
+        {
+            entity.HasKey(e => new { e.LogTmlId, e.LogInSeqno });
+        });
+
+        modelBuilder.Entity<MchBrkStatus>(entity =>
+        {
+            entity.HasKey(e => new { e.BrkStTmlId, e.BrkStBrkSeq });
+        });
+
+        modelBuilder.Entity<MsgHist>(entity =>
+        {
+            entity.HasKey(e => e.MsgSeq);
+        });
+
+        modelBuilder.Entity<OprColorCode>(entity =>
+        {
+            entity.HasKey(e => new { e.OprTmlId, e.OprOprCd });
+        });
+
+        modelBuilder.Entity<OtrStatus>(entity =>
+        {
+            entity.HasKey(e => e.OtrNo);
+        });
+
+        modelBuilder.Entity<PlInfo>(entity =>
+        {
+            entity.HasKey(e => new { e.PlTmlId, e.PlName });
+        });
+
+        modelBuilder.Entity<PorColorCode>(entity =>
+        {
+            entity.HasKey(e => new { e.PorTmlId, e.PorPortCd });
+        });
+
+        modelBuilder.Entity<QcLaneStatus>(entity =>
+        {
+            entity.HasKey(e => new { e.QcLaneTmlId, e.QcLaneQcNo });
+        });
+
+        modelBuilder.Entity<Shedlock>(entity =>
+        {
+            entity.HasKey(e => e.Name);
+        });
+
+        modelBuilder.Entity<TagConfig>(entity =>
+        {
+            entity.HasKey(e => new { e.TagTmlId, e.TagTagId });
+        });
+
+        modelBuilder.Entity<VslStatus>(entity =>
+        {
+            entity.HasKey(e => new { e.VslTmlId, e.VslVslCd });
+        });
+    }
 }

@@ -6,6 +6,11 @@ using Npgsql;
 
 namespace IoTServiceStore.Tests;
 
+[CollectionDefinition("store")]
+public sealed class StoreCollection : ICollectionFixture<StoreFixture>
+{
+}
+
 /// <summary>
 /// Two fresh databases (services, timescale) on the test PostgreSQL, registered as a host does it:
 /// <c>AddIoTServiceStoreDbContexts</c>. Each context's tables are created from its own model on first use.
@@ -48,12 +53,15 @@ public sealed class StoreFixture : IDisposable
         {
             if (created.Add(typeof(TContext)))
             {
-                using var context = Services.GetRequiredService<IDbContextFactory<TContext>>().CreateDbContext();
+                using var context = Context<TContext>();
                 context.GetService<IRelationalDatabaseCreator>().CreateTables();
             }
         }
         return Services.GetRequiredService<IIoTServiceStore<TContext>>();
     }
+
+    public TContext Context<TContext>() where TContext : DbContext =>
+        Services.GetRequiredService<IDbContextFactory<TContext>>().CreateDbContext();
 
     public void Execute(string connectionString, string sql)
     {

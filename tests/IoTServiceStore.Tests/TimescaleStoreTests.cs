@@ -3,7 +3,8 @@ using Microsoft.Extensions.DependencyInjection;
 
 namespace IoTServiceStore.Tests;
 
-public class TimescaleStoreTests : IClassFixture<StoreFixture>
+[Collection("store")]
+public class TimescaleStoreTests
 {
     private const string Columns = "topic, teid, uidt, utct, vers, deid, tgrp, eqnm, type, contents, eqty, create_time";
 
