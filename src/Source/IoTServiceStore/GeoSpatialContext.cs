@@ -112,4 +112,246 @@ public partial class GeoSpatialContext : DbContext
 
     protected override void OnConfiguring(DbContextOptionsBuilder optionsBuilder)
     { }
+
+    protected override void OnModelCreating(ModelBuilder modelBuilder)
+    {
+        modelBuilder.Entity<AprMap>(entity =>
+        {
+            entity.HasKey(e => new { e.AprTmlId, e.AprAprId });
+        });
+
+        modelBuilder.Entity<AprMapHistory>(entity =>
+        {
+            entity.HasKey(e => e.AprHisId);
+        });
+
+        modelBuilder.Entity<BayMap>(entity =>
+        {
+            entity.HasKey(e => new { e.BayTmlId, e.BayBayId });
+        });
+
+        modelBuilder.Entity<BayMapHistory>(entity =>
+        {
+            entity.HasKey(e => e.BayHisId);
+        });
+
+        modelBuilder.Entity<BetMap>(entity =>
+        {
+            entity.HasKey(e => new { e.BetTmlId, e.BetBetId });
+        });
+
+        modelBuilder.Entity<BetMapHistory>(entity =>
+        {
+            entity.HasKey(e => e.BetHisId);
+        });
+
+        modelBuilder.Entity<BitMap>(entity =>
+        {
+            entity.HasKey(e => new { e.BitTmlId, e.BitBitId });
+        });
+
+        modelBuilder.Entity<BitMapHistory>(entity =>
+        {
+            entity.HasKey(e => e.BitHisId);
+        });
+
+        modelBuilder.Entity<BkMap>(entity =>
+        {
+            entity.HasKey(e => new { e.BkTmlId, e.BkBkId });
+
+            entity.HasOne(d => d.BkYrd).WithMany(p => p.BkMaps)
+                .HasForeignKey(d => new { d.BkTmlId, d.BkYrdId });
+        });
+
+        modelBuilder.Entity<BkMapHistory>(entity =>
+        {
+            entity.HasKey(e => e.BkHisId);
+        });
+
+        modelBuilder.Entity<BldMap>(entity =>
+        {
+            entity.HasKey(e => new { e.BldTmlId, e.BldBldId });
+        });
+
+        modelBuilder.Entity<BldMapHistory>(entity =>
+        {
+            entity.HasKey(e => e.BldHisId);
+        });
+
+        modelBuilder.Entity<CamMap>(entity =>
+        {
+            entity.HasKey(e => new { e.CamTmlId, e.CamCamId });
+        });
+
+        modelBuilder.Entity<CogGrp>(entity =>
+        {
+            entity.HasKey(e => new { e.CogTmlId, e.CogCogId });
+        });
+
+        modelBuilder.Entity<CovVal>(entity =>
+        {
+            entity.HasKey(e => new { e.CovTmlId, e.CovCovId });
+        });
+
+        modelBuilder.Entity<FenMap>(entity =>
+        {
+            entity.HasKey(e => new { e.FenTmlId, e.FenFenId });
+        });
+
+        modelBuilder.Entity<FenMapHistory>(entity =>
+        {
+            entity.HasKey(e => e.FenHisId);
+        });
+
+        modelBuilder.Entity<GatMap>(entity =>
+        {
+            entity.HasKey(e => new { e.GatTmlId, e.GatGatId });
+
+            entity.HasOne(d => d.GatHtl).WithMany(p => p.GatMaps)
+                .HasForeignKey(d => new { d.GatTmlId, d.GatHtlId });
+        });
+
+        modelBuilder.Entity<GatMapHistory>(entity =>
+        {
+            entity.HasKey(e => e.GatHisId);
+        });
+
+        modelBuilder.Entity<GcoTbl>(entity =>
+        {
+            entity.HasKey(e => new { e.GcoTmlId, e.GcoGcoId });
+
+            entity.HasOne(d => d.GcoGfc).WithMany(p => p.GcoTbls)
+                .HasForeignKey(d => new { d.GcoTmlId, d.GcoGfcId });
+        });
+
+        modelBuilder.Entity<GcoTblHistory>(entity =>
+        {
+            entity.HasKey(e => e.GcoHisId);
+        });
+
+        modelBuilder.Entity<GfcCalibrationMap>(entity =>
+        {
+            entity.HasKey(e => new { e.GfcTmlId, e.GfcGfcId });
+        });
+
+        modelBuilder.Entity<GfcMap>(entity =>
+        {
+            entity.HasKey(e => new { e.GfcTmlId, e.GfcGfcId });
+        });
+
+        modelBuilder.Entity<GfcMapHistory>(entity =>
+        {
+            entity.HasKey(e => e.GfcHisId);
+        });
+
+        modelBuilder.Entity<HtlMap>(entity =>
+        {
+            entity.HasKey(e => new { e.HtlTmlId, e.HtlHtlId });
+        });
+
+        modelBuilder.Entity<HtlMapHistory>(entity =>
+        {
+            entity.HasKey(e => e.HtlHisId);
+        });
+
+        modelBuilder.Entity<LegMap>(entity =>
+        {
+            entity.HasKey(e => new { e.LegTmlId, e.LegLegId });
+        });
+
+        modelBuilder.Entity<LegMapHistory>(entity =>
+        {
+            entity.HasKey(e => e.LegHisId);
+        });
+
+        modelBuilder.Entity<LtpMap>(entity =>
+        {
+            entity.HasKey(e => new { e.LtpTmlId, e.LtpLtpId });
+        });
+
+        modelBuilder.Entity<LtpMapHistory>(entity =>
+        {
+            entity.HasKey(e => e.LtpHisId);
+        });
+
+        modelBuilder.Entity<PaMap>(entity =>
+        {
+            entity.HasKey(e => new { e.PaTmlId, e.PaPaSn });
+        });
+
+        modelBuilder.Entity<PrkMap>(entity =>
+        {
+            entity.HasKey(e => new { e.PrkTmlId, e.PrkPrkId });
+        });
+
+        modelBuilder.Entity<PrkMapHistory>(entity =>
+        {
+            entity.HasKey(e => e.PrkHisId);
+        });
+
+        modelBuilder.Entity<RalMap>(entity =>
+        {
+            entity.HasKey(e => new { e.RalTmlId, e.RalRalId });
+        });
+
+        modelBuilder.Entity<RalMapHistory>(entity =>
+        {
+            entity.HasKey(e => e.RalHisId);
+        });
+
+        modelBuilder.Entity<RclMap>(entity =>
+        {
+            entity.HasKey(e => new { e.RclTmlId, e.RclRclId });
+        });
+
+        modelBuilder.Entity<RclMapHistory>(entity =>
+        {
+            entity.HasKey(e => e.RclHisId);
+        });
+
+        modelBuilder.Entity<RfiMap>(entity =>
+        {
+            entity.HasKey(e => new { e.RfiTmlId, e.RfiRfiId });
+        });
+
+        modelBuilder.Entity<RfiMapHistory>(entity =>
+        {
+            entity.HasKey(e => e.RfiHisId);
+        });
+
+        modelBuilder.Entity<RpgMap>(entity =>
+        {
+            entity.HasKey(e => new { e.RpgTmlId, e.RpgRpgId });
+        });
+
+        modelBuilder.Entity<RpgMapHistory>(entity =>
+        {
+            entity.HasKey(e => e.RpgHisId);
+        });
+
+        modelBuilder.Entity<StMap>(entity =>
+        {
+            entity.HasKey(e => new { e.StTmlId, e.StStId });
+        });
+
+        modelBuilder.Entity<TmlMap>(entity =>
+        {
+            entity.HasKey(e => e.TmlTmlId);
+        });
+
+        modelBuilder.Entity<TmlMapHistory>(entity =>
+        {
+            entity.HasKey(e => e.TmlHisId);
+        });
+
+        modelBuilder.Entity<YrdMap>(entity =>
+        {
+            entity.HasKey(e => new { e.YrdTmlId, e.YrdYrdId });
+        });
+
+        modelBuilder.Entity<YrdMapHistory>(entity =>
+        {
+            entity.HasKey(e => e.YrdHisId);
+        });
+    }
 }
