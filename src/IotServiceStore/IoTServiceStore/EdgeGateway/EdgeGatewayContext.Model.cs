@@ -3,53 +3,8 @@ using Microsoft.EntityFrameworkCore;
 
 namespace IoTServiceStore.EdgeGateway;
 
-public class IoTEdgeGatewayContext : DbContext
+public partial class EdgeGatewayContext
 {
-    public IoTEdgeGatewayContext(DbContextOptions<IoTEdgeGatewayContext> options)
-        : base(options)
-    {
-    }
-
-    public virtual DbSet<BiMurdersConf> BiMurdersConfs { get; set; }
-
-    public virtual DbSet<GwAlmCode> GwAlmCodes { get; set; }
-
-    public virtual DbSet<GwAlmConf> GwAlmConfs { get; set; }
-
-    public virtual DbSet<GwAuditLog> GwAuditLogs { get; set; }
-
-    public virtual DbSet<GwCommon> GwCommons { get; set; }
-
-    public virtual DbSet<GwDevice> GwDevices { get; set; }
-
-    public virtual DbSet<GwDeviceMd> GwDeviceMds { get; set; }
-
-    public virtual DbSet<GwDeviceStat> GwDeviceStats { get; set; }
-
-    public virtual DbSet<GwEqMd> GwEqMds { get; set; }
-
-    public virtual DbSet<GwEqMdPo> GwEqMdPos { get; set; }
-
-    public virtual DbSet<GwEqMdSpec> GwEqMdSpecs { get; set; }
-
-    public virtual DbSet<GwEqReq> GwEqReqs { get; set; }
-
-    public virtual DbSet<GwExtService> GwExtServices { get; set; }
-
-    public virtual DbSet<GwExtServiceStatus> GwExtServiceStatuses { get; set; }
-
-    public virtual DbSet<GwFw> GwFws { get; set; }
-
-    public virtual DbSet<GwFwFile> GwFwFiles { get; set; }
-
-    public virtual DbSet<GwGp> GwGps { get; set; }
-
-    public virtual DbSet<GwGpDevice> GwGpDevices { get; set; }
-
-    public virtual DbSet<GwPdsAdmHist> GwPdsAdmHists { get; set; }
-
-    public virtual DbSet<GwPdsAdminConfig> GwPdsAdminConfigs { get; set; }
-
     protected override void OnModelCreating(ModelBuilder modelBuilder)
     {
         modelBuilder
@@ -1293,6 +1248,16 @@ public class IoTEdgeGatewayContext : DbContext
                 .HasMaxLength(20)
                 .HasComment("Transaction ID of config changing")
                 .HasColumnName("transaction_id");
+        });
+
+        modelBuilder.Entity<GwEventDeviceMd>(entity =>
+        {
+            entity.HasKey(e => new { e.EventCodeId, e.DeviceMdId });
+        });
+
+        modelBuilder.Entity<UserSession>(entity =>
+        {
+            entity.HasKey(e => e.Account);
         });
     }
 }
