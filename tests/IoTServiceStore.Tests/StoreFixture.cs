@@ -6,11 +6,6 @@ using Npgsql;
 
 namespace IoTServiceStore.Tests;
 
-[CollectionDefinition("store")]
-public sealed class StoreCollection : ICollectionFixture<StoreFixture>
-{
-}
-
 /// <summary>
 /// Two fresh databases (services, timescale) on the test PostgreSQL, registered as a host does it:
 /// <c>AddIoTServiceStoreDbContexts</c>. Each context's tables are created from its own model on first use.
