@@ -16,9 +16,9 @@ public class GwDeviceLocation
 
     public DateTime CreDt { get; set; }
 
-    public string? UpdDt { get; set; }
+    public DateTime? UpdDt { get; set; }
 
-    public DateTime? UpdUserId { get; set; }
+    public string? UpdUserId { get; set; }
 
     public virtual GwDevice Device { get; set; } = null!;
 }

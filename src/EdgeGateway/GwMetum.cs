@@ -20,7 +20,7 @@ public class GwMetum
 
     public DateTime CreDt { get; set; }
 
-    public string? UpdDt { get; set; }
+    public DateTime? UpdDt { get; set; }
 
-    public DateTime? UpdUserId { get; set; }
+    public string? UpdUserId { get; set; }
 }

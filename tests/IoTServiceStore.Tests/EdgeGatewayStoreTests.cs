@@ -29,6 +29,9 @@ public class EdgeGatewayStoreTests
                 Device = first, SerialPortConnCd = false, SerialIfCd = true, FwVer = "1.2.3",
                 GpsPos = new Point(103.6, 1.26) { SRID = 4326 }, CreDt = new DateTime(2026, 1, 1, 0, 0, 0, DateTimeKind.Utc),
             });
+            var updated = new DateTime(2026, 2, 1, 0, 0, 0, DateTimeKind.Utc);
+            context.Add(new GwMetum { EntityType = "device", Key = "k", Value = "v", CreUserId = "admin", UpdDt = updated, UpdUserId = "operator" });
+            context.Add(new GwDeviceLocation { Device = first, CreUserId = "admin", UpdDt = updated, UpdUserId = "operator" });
             context.SaveChanges();
         }
 
@@ -40,6 +43,11 @@ public class EdgeGatewayStoreTests
         Assert.Equal(devices[0].DeviceId, stat.DeviceId);
         Assert.Equal((false, true, "1.2.3"), (stat.SerialPortConnCd, stat.SerialIfCd, stat.FwVer));
         Assert.Equal((103.6, 1.26), (stat.GpsPos!.Coordinate.X, stat.GpsPos.Coordinate.Y));
+
+        var metum = Assert.IsType<GwMetum>(Assert.Single(store.QueryByTypeName("GwMetum")));
+        var location = store.Query<GwDeviceLocation>().Single();
+        Assert.Equal(("operator", 2), (metum.UpdUserId, metum.UpdDt!.Value.Month));
+        Assert.Equal(("operator", 2), (location.UpdUserId, location.UpdDt!.Value.Month));
 
         var names = store.GetAllEntityTypeNames().ToList();
         Assert.Contains("GwEventDeviceMd", names);
