@@ -21,6 +21,7 @@ public class EdgeGatewayStoreTests
         var model = new GwDeviceMd { DeviceMdName = "Gateway X1", DmtCd = "GW" };
         GwDevice Device(string name) => new() { DeviceName = name, TmlId = "T1", Imei = "IMEI-" + name, DeviceMd = model };
         var first = Device("gw-01");
+        var updated = new DateTime(2026, 2, 1, 0, 0, 0, DateTimeKind.Utc);
         using (var context = fixture.Context<EdgeGatewayContext>())
         {
             context.AddRange(first, Device("gw-02"));
@@ -29,7 +30,6 @@ public class EdgeGatewayStoreTests
                 Device = first, SerialPortConnCd = false, SerialIfCd = true, FwVer = "1.2.3",
                 GpsPos = new Point(103.6, 1.26) { SRID = 4326 }, CreDt = new DateTime(2026, 1, 1, 0, 0, 0, DateTimeKind.Utc),
             });
-            var updated = new DateTime(2026, 2, 1, 0, 0, 0, DateTimeKind.Utc);
             context.Add(new GwMetum { EntityType = "device", Key = "k", Value = "v", CreUserId = "admin", UpdDt = updated, UpdUserId = "operator" });
             context.Add(new GwDeviceLocation { Device = first, CreUserId = "admin", UpdDt = updated, UpdUserId = "operator" });
             context.SaveChanges();
@@ -46,8 +46,8 @@ public class EdgeGatewayStoreTests
 
         var metum = Assert.IsType<GwMetum>(Assert.Single(store.QueryByTypeName("GwMetum")));
         var location = store.Query<GwDeviceLocation>().Single();
-        Assert.Equal(("operator", 2), (metum.UpdUserId, metum.UpdDt!.Value.Month));
-        Assert.Equal(("operator", 2), (location.UpdUserId, location.UpdDt!.Value.Month));
+        Assert.Equal(("operator", updated), (metum.UpdUserId, metum.UpdDt));
+        Assert.Equal(("operator", updated), (location.UpdUserId, location.UpdDt));
 
         var names = store.GetAllEntityTypeNames().ToList();
         Assert.Contains("GwEventDeviceMd", names);
