@@ -50,7 +50,6 @@ namespace IoTServiceStore
 
                 options.SerializerOptions.Converters.Add(new SafeDoubleConverter());
                 options.SerializerOptions.Converters.Add(new SafeNullableDoubleConverter());
-                options.SerializerOptions.Converters.Add(new SafeDoubleConverter());
             });
 
             services.AddTransient(typeof(IIoTServiceStore<>), typeof(IoTServiceStore<>));
