@@ -81,7 +81,7 @@ namespace IoTServiceStore.GeoSpatialConverters
             if (double.IsNaN(value) || double.IsInfinity(value))
             {
                 // 문자열로 내보내기
-                writer.WriteStringValue(value.ToString(System.Globalization.CultureInfo.InvariantCulture));
+                writer.WriteStringValue(value.ToString(CultureInfo.InvariantCulture));
             }
             else
             {
@@ -122,7 +122,7 @@ namespace IoTServiceStore.GeoSpatialConverters
             if (double.IsNaN(value.Value) || double.IsInfinity(value.Value))
             {
                 writer.WriteStringValue(
-                    value.Value.ToString(System.Globalization.CultureInfo.InvariantCulture));
+                    value.Value.ToString(CultureInfo.InvariantCulture));
             }
             else
             {
