@@ -5,7 +5,7 @@ using IoTServiceStore.StateStatus;
 using IoTServiceStore.Timescale;
 using Microsoft.EntityFrameworkCore;
 
-// The host's part: register the stores, then answer three routes for each context as JSON,
+// Registers the stores, then answers three routes for each context as JSON,
 // written with the converters the registration adds to JsonOptions (geometry as WKT).
 var builder = WebApplication.CreateBuilder(args);
 builder.Services.AddIoTServiceStoreDbContexts(
