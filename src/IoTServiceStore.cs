@@ -43,14 +43,16 @@ namespace IoTServiceStore
 
         public IEnumerable<string> GetAllEntityTypeNames()
         {
-            return dbContextFactory.CreateDbContext().Model.GetEntityTypes()
+            using var context = dbContextFactory.CreateDbContext();
+            return context.Model.GetEntityTypes()
                 .Where(c=>!c.ClrType.Name.Contains("History"))
                 .Select(e => e.ClrType.Name)
                 .ToList();
         }
         public async Task<bool> CanDatabaseConnect()
         {
-            return await dbContextFactory.CreateDbContext().Database.CanConnectAsync();
+            await using var context = dbContextFactory.CreateDbContext();
+            return await context.Database.CanConnectAsync();
         }
     }
 }

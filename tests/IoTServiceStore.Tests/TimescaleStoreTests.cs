@@ -1,5 +1,7 @@
 using IoTServiceStore.Timescale;
+using Microsoft.EntityFrameworkCore.Diagnostics;
 using Microsoft.Extensions.DependencyInjection;
+using Microsoft.Extensions.Logging;
 
 namespace IoTServiceStore.Tests;
 
@@ -61,5 +63,35 @@ public class TimescaleStoreTests
         var missing = StoreFixture.ConnectionString("iot_no_such_database");
         using var provider = StoreFixture.Provider(missing, missing);
         Assert.False(await provider.GetRequiredService<IIoTServiceStore<IoTTimescaleContext>>().CanDatabaseConnect());
+    }
+
+    [Fact]
+    public async Task GetAllEntityTypeNames_and_CanDatabaseConnect_dispose_the_contexts_they_create()
+    {
+        var log = new DisposedContexts();
+        var services = new ServiceCollection().AddSingleton<ILoggerFactory>(log);
+        services.AddIoTServiceStoreDbContexts(fixture.ServicesConnectionString, fixture.TimescaleConnectionString);
+        using var provider = services.BuildServiceProvider();
+        var logged = provider.GetRequiredService<IIoTServiceStore<IoTTimescaleContext>>();
+
+        logged.GetAllEntityTypeNames();
+        await logged.CanDatabaseConnect();
+        Assert.Equal(2, log.Count);
+    }
+
+    /// <summary>Counts EF Core's ContextDisposed log events.</summary>
+    private sealed class DisposedContexts : ILoggerFactory, ILogger
+    {
+        public int Count;
+        public ILogger CreateLogger(string categoryName) => this;
+        public void AddProvider(ILoggerProvider provider) { }
+        public void Dispose() { }
+        public bool IsEnabled(LogLevel logLevel) => true;
+        public IDisposable? BeginScope<TState>(TState state) where TState : notnull => null;
+        public void Log<TState>(LogLevel logLevel, EventId eventId, TState state, Exception? exception, Func<TState, Exception?, string> formatter)
+        {
+            if (eventId.Id == CoreEventId.ContextDisposed.Id)
+                Interlocked.Increment(ref Count);
+        }
     }
 }
