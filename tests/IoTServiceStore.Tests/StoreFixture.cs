@@ -2,6 +2,7 @@ using Microsoft.EntityFrameworkCore;
 using Microsoft.EntityFrameworkCore.Infrastructure;
 using Microsoft.EntityFrameworkCore.Storage;
 using Microsoft.Extensions.DependencyInjection;
+using Microsoft.Extensions.Logging;
 using Npgsql;
 
 namespace IoTServiceStore.Tests;
@@ -31,9 +32,11 @@ public sealed class StoreFixture : IDisposable
 
     public ServiceProvider Services { get; }
 
-    public static ServiceProvider Provider(string servicesConnectionString, string timescaleConnectionString)
+    public static ServiceProvider Provider(string servicesConnectionString, string timescaleConnectionString, ILoggerFactory? loggerFactory = null)
     {
         var services = new ServiceCollection();
+        if (loggerFactory != null)
+            services.AddSingleton(loggerFactory);
         services.AddIoTServiceStoreDbContexts(servicesConnectionString, timescaleConnectionString);
         return services.BuildServiceProvider();
     }

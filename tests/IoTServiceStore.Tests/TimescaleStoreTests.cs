@@ -69,9 +69,7 @@ public class TimescaleStoreTests
     public async Task GetAllEntityTypeNames_and_CanDatabaseConnect_dispose_the_contexts_they_create()
     {
         var log = new DisposedContexts();
-        var services = new ServiceCollection().AddSingleton<ILoggerFactory>(log);
-        services.AddIoTServiceStoreDbContexts(fixture.ServicesConnectionString, fixture.TimescaleConnectionString);
-        using var provider = services.BuildServiceProvider();
+        using var provider = StoreFixture.Provider(fixture.ServicesConnectionString, fixture.TimescaleConnectionString, log);
         var logged = provider.GetRequiredService<IIoTServiceStore<IoTTimescaleContext>>();
 
         logged.GetAllEntityTypeNames();
